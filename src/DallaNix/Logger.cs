@@ -15,7 +15,7 @@ namespace DallaNix
         {
             var thisAssembly = Assembly.GetExecutingAssembly();
  
-            Serilog.Log.Logger.Write(Level, "{Level}:{FullName}:{LogType}:{Message}", new object[] { Level, thisAssembly.FullName, LogType, Message });
+            Serilog.Log.Logger.Write((Serilog.Events.LogEventLevel)Level, "{Level}:{FullName}:{LogType}:{Message}", new object[] { Level, thisAssembly.FullName, LogType, Message });
            
 
 
@@ -25,7 +25,7 @@ namespace DallaNix
          /// </summary>
          public static void WriteRaw(Dallanix.ErrorLevel level, string message)
           {
-             Serilog.Log.Logger.Write(level, message);
+             Serilog.Log.Logger.Write((Serilog.Events.LogEventLevel)level, message);
             
           }
       }

@@ -91,7 +91,7 @@ namespace Dallanix
             var connection = factory.CreateConnection();
             var channel = connection.CreateModel();
 
-            // The durability name becomes the first part of exchange names, e.g. "Active:NONE" for
+            // The durability name becomes the first part of exchange names, e.g. "Active:BroadcastWeb" for
             // a broadcast.
             string queue = _durable.ToString();
 
@@ -102,7 +102,7 @@ namespace Dallanix
 
             // Broadcasts go to a durable fanout exchange named only by durability and key, so
             // every bound client receives them.
-            if (_key == OptionKey.NONE || _key == OptionKey.BroadcastMobile)
+            if (_key == OptionKey.BroadcastWeb || _key == OptionKey.BroadcastMobile)
             {
                 // broadcastall or any auth user
 
