@@ -251,12 +251,9 @@ namespace Core.Util
             {
                 using (var webClient = new System.Net.WebClient())
                 {
-                    using (var stream = new MemoryStream(webClient.DownloadData(address)))
-                    {
-                        // The stream is disposed on return, though GDI+ images need their stream
-                        // kept open, so later use of the image may fail.
-                        return Image.FromStream(stream);
-                    }
+                    // The stream stays open, as GDI+ reads from it for as long as the image is used.
+                    var stream = new MemoryStream(webClient.DownloadData(address));
+                    return Image.FromStream(stream);
                 }
             }
             catch (Exception ex)
