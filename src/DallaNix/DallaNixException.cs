@@ -28,9 +28,9 @@ namespace Dallanix
 
             var trace = new StackTrace(ex);
             var thisAssembly = Assembly.GetExecutingAssembly();
-            // Takes the first stack frame from this assembly; First throws if no frame belongs to
-            // it, for example when the exception was never thrown.
-            var methodName = trace.GetFrames().Select(f => f.GetMethod()).First(m => m.Module.Assembly == thisAssembly).Name;
+            // Takes the first stack frame from this assembly; the name is left empty if no frame
+            // belongs to it, for example when the exception was never thrown.
+            var methodName = trace.GetFrames()?.Select(f => f.GetMethod()).FirstOrDefault(m => m.Module.Assembly == thisAssembly)?.Name;
 
             Exception newEx = new DallaNixException(string.Format("{0}:{1}:{2}:{3}:{4}:{5}", level.ToString()
                                                                                       , thisAssembly.FullName
@@ -44,15 +44,15 @@ namespace Dallanix
         }
         /// <summary>
         /// Logs the exception at the Serilog level matching the error level; any other level, such
-        /// as APP_FATAL, is silently dropped.
+        /// as APP_VERBOSE, is silently dropped.
         /// </summary>
         public static void LogSystemException(Dallanix.ErrorLevel Level, Dallanix.LogType LogType, Exception ex, string CustomMessage = "")
         {
             var trace = new StackTrace(ex);
             var thisAssembly = Assembly.GetExecutingAssembly();
-            // Same frame lookup as above, so it also throws when no frame of this assembly is on
-            // the exception's trace.
-            var methodName = trace.GetFrames().Select(f => f.GetMethod()).First(m => m.Module.Assembly == thisAssembly).Name;
+            // Same frame lookup as above, so the name is also empty when no frame of this assembly
+            // is on the exception's trace.
+            var methodName = trace.GetFrames()?.Select(f => f.GetMethod()).FirstOrDefault(m => m.Module.Assembly == thisAssembly)?.Name;
             string logMessage = "{Level}:{FullName}:{LogType}:{MethodName}:{Message}:{CustomMessage}";
 
             switch (Level)
@@ -69,6 +69,9 @@ namespace Dallanix
                     break;
                 case Dallanix.ErrorLevel.APP_DEBUG:
                     Serilog.Log.Debug(ex, logMessage, new object[] { Level, thisAssembly.FullName, LogType, methodName, ex.Message, CustomMessage });
+                    break;
+                case Dallanix.ErrorLevel.APP_FATAL:
+                    Serilog.Log.Fatal(ex, logMessage, new object[] { Level, thisAssembly.FullName, LogType, methodName, ex.Message, CustomMessage });
                     break;
                 default:
                     break;

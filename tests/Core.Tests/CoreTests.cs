@@ -84,6 +84,11 @@ namespace Core.Tests
             Assert.Same(ex, wrapped.InnerException);
             Assert.StartsWith("APP_WARN:", wrapped.Message);
             Assert.EndsWith(":DallaNixLogic:GetAppSetting:-:" + ex.Message, wrapped.Message);
+
+            var unthrown = new InvalidOperationException("never thrown");
+            DallaNixException.LogSystemException(ErrorLevel.APP_FATAL, LogType.DallaNixLogic, unthrown);
+            Assert.Same(unthrown, sink.Events.Last(e => e.Level == LogEventLevel.Fatal).Exception);
+            Assert.Same(unthrown, DallaNixException.CreateSystemException(ErrorLevel.APP_FATAL, LogType.DallaNixLogic, unthrown).InnerException);
         }
 
         [Fact]
