@@ -96,9 +96,8 @@ namespace Dallanix
             string queue = _durable.ToString();
 
             string message = JsonConvert.SerializeObject(messageModel);
-            // ASCII encoding turns any non-ASCII character in the data, such as Thai text, into
-            // '?'.
-            var body = Encoding.ASCII.GetBytes(message);
+            // UTF-8 keeps any non-ASCII character in the data, such as Thai text.
+            var body = Encoding.UTF8.GetBytes(message);
 
             // Broadcasts go to a durable fanout exchange named only by durability and key, so
             // every bound client receives them.
@@ -153,9 +152,10 @@ namespace Dallanix
                 try
                 {
 
-                    // Declared exclusive and auto-delete; declaring fails if another connection
-                    // already owns this queue, which returns false.
-                    channel.QueueDeclare(queue: queueName_, durable: true, exclusive: true, autoDelete: true);
+                    // Declared shared and auto-delete, so the message waits for the client after
+                    // this connection closes; declaring fails if another connection holds this
+                    // queue exclusively, which returns false.
+                    channel.QueueDeclare(queue: queueName_, durable: true, exclusive: false, autoDelete: true);
                     var properties_ = channel.CreateBasicProperties();
                     properties_.ContentType = "text/plain";
                     properties_.DeliveryMode = 2;

@@ -34,7 +34,7 @@ namespace Core.Tests
         private static string Received(IModel channel, string queue)
         {
             var result = channel.BasicGet(queue, true);
-            return result == null ? null : Encoding.ASCII.GetString(result.Body.ToArray());
+            return result == null ? null : Encoding.UTF8.GetString(result.Body.ToArray());
         }
 
         [Fact]
@@ -46,12 +46,12 @@ namespace Core.Tests
             {
                 var queue = Bind(channel, "Active:CompanyId:42", false);
 
-                Assert.True(_webSocket.EnqueueMessageMQ(OptionKey.CompanyId, "42", MessageTag.Document, MessageMode.Update, "invoice 7", "user 3"));
+                Assert.True(_webSocket.EnqueueMessageMQ(OptionKey.CompanyId, "42", MessageTag.Document, MessageMode.Update, "ใบแจ้งหนี้ 7", "user 3"));
 
                 var message = JObject.Parse(Received(channel, queue));
                 Assert.Equal((int)MessageTag.Document, (int)message["tag"]);
                 Assert.Equal((int)MessageMode.Update, (int)message["mode"]);
-                Assert.Equal("invoice 7", (string)message["data"]);
+                Assert.Equal("ใบแจ้งหนี้ 7", (string)message["data"]);
                 Assert.Equal("user 3", (string)message["userData"]);
             }
         }
@@ -95,7 +95,7 @@ namespace Core.Tests
         }
 
         [Fact]
-        public void AnAccessTokenQueueHeldByAnotherConnectionIsRefused()
+        public void AnAccessTokenMessageWaitsInItsQueueUnlessAnotherConnectionHoldsIt()
         {
             TestSettings.Load(_settings);
             var token = Guid.NewGuid().ToString("N");
@@ -105,6 +105,8 @@ namespace Core.Tests
             using (var connection = Connect("/"))
             using (var channel = connection.CreateModel())
             {
+                Assert.Contains("\"free\"", Received(channel, "AccessToken:" + token));
+                channel.QueueDelete("AccessToken:" + token);
                 channel.QueueDeclare("AccessToken:" + token, true, true, true);
 
                 Assert.False(_webSocket.EnqueueMessageMQ(OptionKey.AccessToken, token, MessageTag.User, MessageMode.Insert, "held"));
