@@ -3,7 +3,6 @@ using Dallanix;
 using System;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 
 namespace Core.Util
 {
@@ -33,8 +32,6 @@ namespace Core.Util
         public static void DownloadFile(string documentType, string fileName, FileDownloadHelper.FileDownloadSettings _setting, string path, string originalFileName = null, string FolderName = null)
         {
             System.Web.HttpResponse response = System.Web.HttpContext.Current.Response;
-
-            var ext = fileName.Split('.').Last().ToLower();
 
             // The folder name overrides the document type as the subfolder, e.g. "base/" plus
             // "invoices/".
@@ -115,8 +112,6 @@ namespace Core.Util
         /// </summary>
         public static byte[] DownloadFileToByteArray(string fileName, FileDownloadHelper.FileDownloadSettings _setting, string originalFileName = null, bool isCustomTemp = false)
         {
-            var ext = fileName.Split('.').Last().ToLower();
-
             string path = _setting.PathPrefix;
 
             MediaTypes mediaType = FileUploadHelper.getMediaType(fileName);
@@ -203,8 +198,6 @@ namespace Core.Util
         /// </summary>
         public static Image GetImageFromFile(string fileName, FileDownloadHelper.FileDownloadSettings _setting, string path, string originalFileName = null)
         {
-            var ext = fileName.Split('.').Last().ToLower();
-
             MediaTypes mediaType = FileUploadHelper.getMediaType(fileName);
             if (mediaType == MediaTypes.Pdf)
             {
@@ -231,7 +224,7 @@ namespace Core.Util
 
             }
 
-            return DownloaImage(path + fileName);
+            return DownloadImage(path + fileName);
         }
 
         /// <summary>
@@ -240,12 +233,12 @@ namespace Core.Util
         public static Image GetImageFromFile(FileDownloadHelper.FileDownloadSettings _setting, string path, string originalFileName = null)
         {
 
-            return DownloaImage(path);
+            return DownloadImage(path);
         }
 
 
 
-        private static Image DownloaImage(string address)
+        private static Image DownloadImage(string address)
         {
             try
             {
@@ -256,7 +249,7 @@ namespace Core.Util
                     return Image.FromStream(stream);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Any network or decoding error gives null, so callers must check for it.
                 return null;
