@@ -51,7 +51,7 @@ namespace Dallanix
         {
             // Only the exact text "true" turns messaging on; "True" or a missing value leaves it
             // off, though a missing key throws in GetAppSetting.
-            var isUseWebSocket = Core.Util.ConfigurationManager.GetAppSetting("isUseWebSocket") == "true" ? true : false;
+            var isUseWebSocket = Core.Util.ConfigurationManager.GetAppSetting("isUseWebSocket") == "true";
             if (!isUseWebSocket)
             {
                 return true; // Just pass it
@@ -59,7 +59,7 @@ namespace Dallanix
 
             // When on, every exchange and queue name gets a "DEV:" prefix so test traffic stays
             // apart from live traffic.
-            var isTestUseWebSocket = Core.Util.ConfigurationManager.GetAppSetting("isWebSocketDev") == "true" ? true : false;
+            var isWebSocketDev = Core.Util.ConfigurationManager.GetAppSetting("isWebSocketDev") == "true";
 
             MessageModel messageModel = new MessageModel();
             messageModel.tag = _tag;
@@ -107,7 +107,7 @@ namespace Dallanix
 
                 var exchangeName_ = string.Format("{0}:{1}", queue, _key.ToString());
 
-                if (isTestUseWebSocket)
+                if (isWebSocketDev)
                 {
                     exchangeName_ = string.Format("{0}:{1}", "DEV", exchangeName_);
                 }
@@ -144,7 +144,7 @@ namespace Dallanix
                 // "AccessToken:abc", through the default exchange.
                 var queueName_ = string.Format("{0}:{1}", _key.ToString(), _value);
 
-                if (isTestUseWebSocket)
+                if (isWebSocketDev)
                 {
                     queueName_ = string.Format("{0}:{1}", "DEV", queueName_);
                 }
@@ -186,7 +186,7 @@ namespace Dallanix
                 // "Active:UserId:42", which the broker does not keep across restarts.
                 var exchangeName_ = string.Format("{0}:{1}:{2}", queue, _key.ToString(), _value);
 
-                if (isTestUseWebSocket)
+                if (isWebSocketDev)
                 {
                     exchangeName_ = string.Format("{0}:{1}", "DEV", exchangeName_);
                 }

@@ -110,10 +110,7 @@ namespace Core.Util
                 throw new ConfigurationErrorsException(string.Format("Invalid AppSetting Key : {0}", key));
             }
 
-            string value = string.Empty;
-                value = _appSettingCollection[key];
-
-                return value;
+            return _appSettingCollection[key];
         }
 
         public static int GetIntegerAppSetting(string key)
