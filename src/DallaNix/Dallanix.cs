@@ -1,6 +1,5 @@
 namespace Dallanix
 {
-    ///Dallanix.ConversionBalanceStatus
     public enum ConversionBalanceStatus
     {
         Delete = 0,
@@ -9,7 +8,6 @@ namespace Dallanix
         Void = 9,
     }
 
-    ///Dallanix.CouponType
     public enum CouponType
     {
         Coupon = 1,
@@ -20,7 +18,6 @@ namespace Dallanix
         Dynamic = 11,
     }
 
-    ///Dallanix.CreateUpdateMode
     public enum CreateUpdateMode
     {
         Create = 1,
@@ -36,14 +33,12 @@ namespace Dallanix
         ChangeStatus = 20,
     }
 
-    ///Dallanix.CreditCardType
     public enum CreditCardType
     {
         Personal = 1,
         Business = 3,
     }
 
-    ///Dallanix.CreditNoteStatus
     public enum CreditNoteStatus
     {
         Awaiting = 1,
@@ -56,7 +51,6 @@ namespace Dallanix
         Refunded = 21,
     }
 
-    ///Dallanix.CreditTypes
     public enum CreditTypes
     {
         Days = 1,
@@ -65,14 +59,12 @@ namespace Dallanix
         NoDateDisplay = 5,
     }
 
-    ///Dallanix.CultureType
     public enum CultureType
     {
         EN = 10,
         TH = 20,
     }
 
-    ///Dallanix.Currency
     public enum Currency
     {
         USD = 1,
@@ -105,13 +97,11 @@ namespace Dallanix
         VND = 93,
     }
 
-    ///Dallanix.CustomDocumentModel
     public enum CustomDocumentModel
     {
         SwitchProductItemSellToBuy = 1,
     }
 
-    ///Dallanix.DataRange
     public enum DataRange
     {
         CurrentMonth = 1,
@@ -126,7 +116,6 @@ namespace Dallanix
         Days = 19,
     }
 
-    ///Dallanix.DateType
     public enum DateType
     {
         PublishDate = 1,
@@ -135,7 +124,6 @@ namespace Dallanix
         TransitionDate = 7,
     }
 
-    ///Dallanix.DateTypes
     public enum DateTypes
     {
         PublishDate = 1,
@@ -144,7 +132,6 @@ namespace Dallanix
         TransitionDate = 7,
     }
 
-    ///Dallanix.DebitNoteStatus
     public enum DebitNoteStatus
     {
         Awaiting = 1,
@@ -156,7 +143,6 @@ namespace Dallanix
         Received = 13,
     }
 
-    ///Dallanix.DeductionType
     public enum DeductionType
     {
         None = 0,
@@ -166,13 +152,11 @@ namespace Dallanix
         Roundings = 7,
     }
 
-    ///Dallanix.DefaultCategories
     public enum DefaultCategories
     {
         Uncategorized = 1,
     }
 
-    ///Dallanix.DepositDocumentType
     public enum DepositDocumentType
     {
         None = 0,
@@ -180,7 +164,6 @@ namespace Dallanix
         Last = 2,
     }
 
-    ///Dallanix.DiscountTypes
     public enum DiscountTypes
     {
         None = 0,
@@ -188,7 +171,6 @@ namespace Dallanix
         Value = 3,
     }
 
-    ///Dallanix.DocumentActions
     public enum DocumentActions
     {
         UpgradeToBillingNote = 100,
@@ -218,7 +200,6 @@ namespace Dallanix
         UpgradeToCashInvoiceLastDeposit = 124,
     }
 
-    ///Dallanix.DocumentChangeStatusState
     public enum DocumentChangeStatusState
     {
         Failed = 0,
@@ -237,7 +218,6 @@ namespace Dallanix
         EnqueueMessage = 13,
     }
 
-    ///Dallanix.DocumentCreateUpdateState
     public enum DocumentCreateUpdateState
     {
         Failed = 0,
@@ -261,7 +241,6 @@ namespace Dallanix
         Success = 17,
     }
 
-    ///Dallanix.DocumentElasticsearchState
     public enum DocumentElasticsearchState
     {
         Failed = 0,
@@ -270,7 +249,6 @@ namespace Dallanix
         Success = 3,
     }
 
-    ///Dallanix.DocumentPushPayStatus
     public enum DocumentPushPayStatus
     {
         Pending = 1,
@@ -280,7 +258,6 @@ namespace Dallanix
         Cancel = 9,
     }
 
-    ///Dallanix.DocumentReferenceRedisState
     public enum DocumentReferenceRedisState
     {
         Failed = 0,
@@ -288,7 +265,6 @@ namespace Dallanix
         Success = 2,
     }
 
-    ///Dallanix.DocumentReferenceTypes
     public enum DocumentReferenceTypes
     {
         ImportDocument = 1,
@@ -301,7 +277,6 @@ namespace Dallanix
         DepositLast = 15,
     }
 
-    ///Dallanix.DocumentSerialMode
     public enum DocumentSerialMode
     {
         New = 1,
@@ -309,7 +284,6 @@ namespace Dallanix
         Random = 5,
     }
 
-    ///Dallanix.DocumentTemplates
     public enum DocumentTemplates
     {
         Default = 1,
@@ -337,7 +311,6 @@ namespace Dallanix
         ShortCA3 = 305,
     }
 
-    ///Dallanix.DocumentTitleCode
     public enum DocumentTitleCode
     {
         Receipt = 1,
@@ -345,7 +318,6 @@ namespace Dallanix
         TaxInvoiceReceipt = 3,
     }
 
-    ///Dallanix.DocumentTypes
     public enum DocumentTypes
     {
         PurchaseOrder = 1,
@@ -388,7 +360,6 @@ namespace Dallanix
         PayrollPayment = 204,
     }
 
-    ///Dallanix.DraftJournalEntryPrefix
     public enum DraftJournalEntryPrefix
     {
         DraftJV = 1,
@@ -398,14 +369,12 @@ namespace Dallanix
         DraftRV = 9,
     }
 
-    ///Dallanix.Durable
     public enum Durable
     {
         Active = 0,
         Buffer = 1,
     }
 
-    ///Dallanix.ETaxEmailStatus
     public enum ETaxEmailStatus
     {
         None = 0,
@@ -414,14 +383,12 @@ namespace Dallanix
         Cancel = 5,
     }
 
-    ///Dallanix.EmployeeHistoryType
     public enum EmployeeHistoryType
     {
         EmploymentInformation = 1,
         Note = 3,
     }
 
-    ///Dallanix.EmployeeNumber
     public enum EmployeeNumber
     {
         Solo = 1,
@@ -431,7 +398,6 @@ namespace Dallanix
         MoreThirty = 9,
     }
 
-    ///Dallanix.EmployeeTypes
     public enum EmployeeTypes
     {
         EmpWithOutOT = 1,
@@ -440,7 +406,6 @@ namespace Dallanix
         Owner = 7,
     }
 
-    ///Dallanix.Entity
     public enum Entity
     {
         PND3 = 1,
@@ -453,7 +418,6 @@ namespace Dallanix
         PND1 = 15,
     }
 
-    ///Dallanix.ErrorLevel
     public enum ErrorLevel
     {
         APP_VERBOSE = 0,
@@ -464,14 +428,12 @@ namespace Dallanix
         APP_FATAL = 5,
     }
 
-    ///Dallanix.ExpenseCategoryViewTypes
     public enum ExpenseCategoryViewTypes
     {
         Accounting = 1,
         Business = 3,
     }
 
-    ///Dallanix.ExpenseGroupBy
     public enum ExpenseGroupBy
     {
         None = 1,
@@ -479,7 +441,6 @@ namespace Dallanix
         Product = 5,
     }
 
-    ///Dallanix.ExpenseStatus
     public enum ExpenseStatus
     {
         Awaiting = 1,
@@ -490,7 +451,6 @@ namespace Dallanix
         Received = 11,
     }
 
-    ///Dallanix.ExportFormat
     public enum ExportFormat
     {
         PDF = 1,
@@ -498,7 +458,6 @@ namespace Dallanix
         HTML = 5,
     }
 
-    ///Dallanix.FilterBy
     public enum FilterBy
     {
         Custom = 1,
@@ -509,7 +468,6 @@ namespace Dallanix
         Date = 11,
     }
 
-    ///Dallanix.FilterChart
     public enum FilterChart
     {
         /// <summary>
@@ -528,28 +486,24 @@ namespace Dallanix
         FilterCurrentYear = -1,
     }
 
-    ///Dallanix.FinancialActions
     public enum FinancialActions
     {
         Sell = 1,
         Buy = 3,
     }
 
-    ///Dallanix.FinancialTransactionType
     public enum FinancialTransactionType
     {
         Debit = 1,
         Credit = 3,
     }
 
-    ///Dallanix.FindType
     public enum FindType
     {
         Next = 1,
         Previous = 3,
     }
 
-    ///Dallanix.FiscalYearStatus
     public enum FiscalYearStatus
     {
         Current = 1,
@@ -557,7 +511,6 @@ namespace Dallanix
         Closed = 5,
     }
 
-    ///Dallanix.FixedAssetMigrateStatus
     public enum FixedAssetMigrateStatus
     {
         Awaiting = 1,
@@ -566,7 +519,6 @@ namespace Dallanix
         Ignore = 7,
     }
 
-    ///Dallanix.FixedAssetStatus
     public enum FixedAssetStatus
     {
         Awaiting = 1,
@@ -576,14 +528,12 @@ namespace Dallanix
         DonateDestroy = 9,
     }
 
-    ///Dallanix.FixedAssetType
     public enum FixedAssetType
     {
         StandAlone = 1,
         FromExpense = 2,
     }
 
-    ///Dallanix.FixedAssetUpdateType
     public enum FixedAssetUpdateType
     {
         NoUpdate = 0,
@@ -594,7 +544,6 @@ namespace Dallanix
         Delete = 9,
     }
 
-    ///Dallanix.GenderPrefix
     public enum GenderPrefix
     {
         Mr = 1,
@@ -602,7 +551,6 @@ namespace Dallanix
         Ms = 5,
     }
 
-    ///Dallanix.IWebSocket
     public interface IWebSocket
     {
         /// <summary>
@@ -621,7 +569,6 @@ namespace Dallanix
             Dallanix.Durable _durable = Dallanix.Durable.Active);
     }
 
-    ///Dallanix.IncomeType
     public enum IncomeType
     {
         Salary = 1,
@@ -641,7 +588,6 @@ namespace Dallanix
         Others = 29,
     }
 
-    ///Dallanix.InventoryCostType
     public enum InventoryCostType
     {
         Fifo = 1,
@@ -649,21 +595,18 @@ namespace Dallanix
         WeightedAverage = 4,
     }
 
-    ///Dallanix.InventoryMethod
     public enum InventoryMethod
     {
         WeightedAverage = 3,
         MovingAverage = 5,
     }
 
-    ///Dallanix.InventoryReportTypes
     public enum InventoryReportTypes
     {
         RemainingStock = 1,
         Movement = 3,
     }
 
-    ///Dallanix.InventoryType
     public enum InventoryType
     {
         Initial = 3,
@@ -680,7 +623,6 @@ namespace Dallanix
         AdjustOut = 39,
     }
 
-    ///Dallanix.InvoiceStatus
     public enum InvoiceStatus
     {
         Awaiting = 1,
@@ -691,7 +633,6 @@ namespace Dallanix
         ReceiptPartials = 11,
     }
 
-    ///Dallanix.InvoiceUnit
     public enum InvoiceUnit
     {
         Centimeters = 1,
@@ -702,7 +643,6 @@ namespace Dallanix
         Days = 11,
     }
 
-    ///Dallanix.IssueReasonCreditNote
     public enum IssueReasonCreditNote
     {
         [LocalizedDescription("CDNG01")] CDNG01 = 1,
@@ -720,7 +660,6 @@ namespace Dallanix
         [LocalizedDescription("CDNS99")] CDNS99 = 99,
     }
 
-    ///Dallanix.IssueReasonDebitNote
     public enum IssueReasonDebitNote
     {
         [LocalizedDescription("DBNG01")] DBNG01 = 1,
@@ -731,7 +670,6 @@ namespace Dallanix
         [LocalizedDescription("DBNS99")] DBNS99 = 99,
     }
 
-    ///Dallanix.JournalEntryStatus
     public enum JournalEntryStatus
     {
         /// <summary>
@@ -743,14 +681,12 @@ namespace Dallanix
         Void = 9,
     }
 
-    ///Dallanix.JournalEntryTemplateType
     public enum JournalEntryTemplateType
     {
         Table = 1,
         Mutilple = 3,
     }
 
-    ///Dallanix.JwtHashAlgorithm
     public enum JwtHashAlgorithm
     {
         HS256 = 0,
@@ -758,7 +694,6 @@ namespace Dallanix
         HS512 = 2,
     }
 
-    ///Dallanix.ObneVioPostVerifyStatus
     public enum ObneVioPostVerifyStatus
     {
         Pending = 0,
@@ -766,7 +701,6 @@ namespace Dallanix
         Fail = 3,
     }
 
-    ///Dallanix.ObneVioPushBillingStatus
     public enum ObneVioPushBillingStatus
     {
         New = 1,
@@ -774,14 +708,12 @@ namespace Dallanix
         Delete = 3,
     }
 
-    ///Dallanix.ObneVioPushType
     public enum ObneVioPushType
     {
         Transfer = 1,
         BillPay = 2,
     }
 
-    ///Dallanix.KConnectProductCode
     public enum KConnectProductCode
     {
         PCT = 1,
@@ -789,7 +721,6 @@ namespace Dallanix
         PPB = 5,
     }
 
-    ///Dallanix.LogType
     public enum LogType
     {
         MSSQL = 81,
@@ -810,7 +741,6 @@ namespace Dallanix
         AuditLog = 96,
     }
 
-    ///Dallanix.MediaTypes
     public enum MediaTypes
     {
         Image = 1,
@@ -823,7 +753,6 @@ namespace Dallanix
         Unknown = 99,
     }
 
-    ///Dallanix.MessageMode
     public enum MessageMode
     {
         Insert = 0,
@@ -831,7 +760,6 @@ namespace Dallanix
         Delete = 2,
     }
 
-    ///Dallanix.MessageTag
     public enum MessageTag
     {
         Company = 0,
@@ -861,7 +789,6 @@ namespace Dallanix
         ReportQueue = 24,
     }
 
-    ///Dallanix.MobileVerifyStatus
     public enum MobileVerifyStatus
     {
         Verify = 1,
@@ -871,7 +798,6 @@ namespace Dallanix
         DallaNixUserResendCode = 100,
     }
 
-    ///Dallanix.ModulePermission
     public enum ModulePermission : long
     {
         /// <summary>
@@ -933,7 +859,6 @@ namespace Dallanix
         ViewDebitNote = 16384L,
     }
 
-    ///Dallanix.ModulePermissionAdvance
     public enum ModulePermissionAdvance
     {
         ViewPurchaseOrder = 0,
@@ -1027,7 +952,6 @@ namespace Dallanix
         CreateDeposit = 88,
     }
 
-    ///Dallanix.ModulePermissionAutoKey
     public enum ModulePermissionAutoKey
     {
         ReadOnlyAutoKey = 0,
@@ -1039,7 +963,6 @@ namespace Dallanix
         ViewSelfHistoryAutoKey = 6,
     }
 
-    ///Dallanix.ModulePermissionConnect
     public enum ModulePermissionConnect
     {
         ViewConnect = 0,
@@ -1048,7 +971,6 @@ namespace Dallanix
         ViewConnectKConnect = 3,
     }
 
-    ///Dallanix.ModulePermissionPayroll
     public enum ModulePermissionPayroll
     {
         ViewPayrollSetting = 0,
@@ -1069,7 +991,6 @@ namespace Dallanix
         AccessOnlineDocument = 15,
     }
 
-    ///Dallanix.MongoDBCollection
     public enum MongoDBCollection
     {
         ProductItemCollection = 0,
@@ -1100,7 +1021,6 @@ namespace Dallanix
         UserSettingsCollection = 25,
     }
 
-    ///Dallanix.OptionKey
     public enum OptionKey
     {
         BroadcastWeb = 0,
@@ -1111,14 +1031,12 @@ namespace Dallanix
         CompanyIdUserId = 5,
     }
 
-    ///Dallanix.OrderBy
     public enum OrderBy
     {
         Asc = 1,
         Desc = 3,
     }
 
-    ///Dallanix.OtherChannelsType
     public enum OtherChannelsType
     {
         Receive = 1,
@@ -1126,7 +1044,6 @@ namespace Dallanix
         Pay = 5,
     }
 
-    ///Dallanix.PackageStatus
     public enum PackageStatus
     {
         Pending = 10,
@@ -1136,7 +1053,6 @@ namespace Dallanix
         Delete = 90,
     }
 
-    ///Dallanix.PackageType
     public enum PackageType
     {
         EarlyPremium = 2,
@@ -1157,7 +1073,6 @@ namespace Dallanix
         FlowAdvanceFreeTrial = 63,
     }
 
-    ///Dallanix.PaidPeriod
     public enum PaidPeriod
     {
         /// <summary>
@@ -1167,7 +1082,6 @@ namespace Dallanix
         Daily = 3,
     }
 
-    ///Dallanix.PartialPaymentMethod
     public enum PartialPaymentMethod
     {
         Default = 0,
@@ -1178,7 +1092,6 @@ namespace Dallanix
         RECPartial = 11,
     }
 
-    ///Dallanix.PaymentChannel
     public enum PaymentChannel
     {
         Omise = 1,
@@ -1189,7 +1102,6 @@ namespace Dallanix
         PrePaidSerial = 11,
     }
 
-    ///Dallanix.PaymentChannelsType
     public enum PaymentChannelsType
     {
         POS = 1,
@@ -1198,7 +1110,6 @@ namespace Dallanix
         ECommerce = 7,
     }
 
-    ///Dallanix.PaymentMethod
     public enum PaymentMethod
     {
         None = 0,
@@ -1216,7 +1127,6 @@ namespace Dallanix
         Other = 13,
     }
 
-    ///Dallanix.PayrollDetailStatus
     public enum PayrollDetailStatus
     {
         /// <summary>
@@ -1242,13 +1152,11 @@ namespace Dallanix
         KConnectPartialPayments = 58,
     }
 
-    ///Dallanix.PayrollPaymentMetthod
     public enum PayrollPaymentMetthod
     {
         Kplus = 1,
     }
 
-    ///Dallanix.PayrollQueueStatus
     public enum PayrollQueueStatus
     {
         Pending = 1,
@@ -1259,7 +1167,6 @@ namespace Dallanix
         ForceReset = 11,
     }
 
-    ///Dallanix.PayrollStatus
     public enum PayrollStatus
     {
         /// <summary>
@@ -1284,7 +1191,6 @@ namespace Dallanix
         KConnectPendingPayments = 56,
     }
 
-    ///Dallanix.PermissionRoles
     public enum PermissionRoles
     {
         /// <summary>
@@ -1297,7 +1203,6 @@ namespace Dallanix
         Sales = 160,
     }
 
-    ///Dallanix.Platform
     public enum Platform
     {
         web = 1,
@@ -1305,7 +1210,6 @@ namespace Dallanix
         android = 5,
     }
 
-    ///Dallanix.PointRange
     public enum PointRange
     {
         Day = 1,
@@ -1314,14 +1218,12 @@ namespace Dallanix
         Year = 7,
     }
 
-    ///Dallanix.PredicateOperator
     public enum PredicateOperator
     {
         Or = 0,
         And = 1,
     }
 
-    ///Dallanix.PriceGroup
     public enum PriceGroup
     {
         Default = 0,
@@ -1330,14 +1232,12 @@ namespace Dallanix
         PremiumLimit = 3,
     }
 
-    ///Dallanix.ProductDiscountTypes
     public enum ProductDiscountTypes
     {
         Percent = 1,
         Value = 3,
     }
 
-    ///Dallanix.ProductNonInventoryType
     public enum ProductNonInventoryType
     {
         NonStockProduct = 1,
@@ -1348,7 +1248,6 @@ namespace Dallanix
         OthersProduct = 11,
     }
 
-    ///Dallanix.ProductTypes
     public enum ProductTypes
     {
         Service = 1,
@@ -1356,7 +1255,6 @@ namespace Dallanix
         ProductWithStock = 5,
     }
 
-    ///Dallanix.PurchaseOrderStatus
     public enum PurchaseOrderStatus
     {
         Awaiting = 1,
@@ -1375,7 +1273,6 @@ namespace Dallanix
         PushPayPendingPayments = 19,
     }
 
-    ///Dallanix.PurchaseStatus
     public enum PurchaseStatus
     {
         Awaiting = 1,
@@ -1389,7 +1286,6 @@ namespace Dallanix
         PushPayPendingPayments = 19,
     }
 
-    ///Dallanix.PurchaseTaxStatus
     public enum PurchaseTaxStatus
     {
         Awaiting = 1,
@@ -1400,7 +1296,6 @@ namespace Dallanix
         Received = 11,
     }
 
-    ///Dallanix.PushBillingDocTypes
     public enum PushBillingDocTypes
     {
         PO = 1,
@@ -1408,7 +1303,6 @@ namespace Dallanix
         EXP = 3,
     }
 
-    ///Dallanix.QueueStatus
     public enum QueueStatus
     {
         Pending = 1,
@@ -1417,7 +1311,6 @@ namespace Dallanix
         Fail = 7,
     }
 
-    ///Dallanix.QuotationAction
     public enum QuotationAction
     {
         ApprovedAndProcessedActionBillingNote = 1,
@@ -1426,7 +1319,6 @@ namespace Dallanix
         ApprovedAndProcessedActionInvoicePartials = 7,
     }
 
-    ///Dallanix.QuotationStatus
     public enum QuotationStatus
     {
         Awaiting = 1,
@@ -1443,7 +1335,6 @@ namespace Dallanix
         Deposited = 45,
     }
 
-    ///Dallanix.ReasonForCancelInvoice
     public enum ReasonForCancelInvoice
     {
         TIVC01 = 1,
@@ -1451,7 +1342,6 @@ namespace Dallanix
         TIVC99 = 99,
     }
 
-    ///Dallanix.ReceiptStatus
     public enum ReceiptStatus
     {
         Awaiting = 1,
@@ -1460,7 +1350,6 @@ namespace Dallanix
         ApprovedAndProcessed = 9,
     }
 
-    ///Dallanix.ReceivableInvoiceStatus
     public enum ReceivableInvoiceStatus
     {
         Awaiting = 1,
@@ -1470,14 +1359,12 @@ namespace Dallanix
         Delete = 9,
     }
 
-    ///Dallanix.RedisQuery
     public enum RedisQuery
     {
         DataNotFound = 1,
         Error = 3,
     }
 
-    ///Dallanix.RegistrationCampaign
     public enum RegistrationCampaign
     {
         Gift2018 = 1,
