@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Net;
 using System.Text;
 using System.Web;
 using System.Web.Hosting;
@@ -63,7 +62,6 @@ namespace Core.Tests
             var pdf = Encoding.ASCII.GetBytes("%PDF-1.4 test");
             Publish("receipts/pdfs/doc.pdf", pdf);
             var worker = new RecordingWorkerRequest();
-            WebRequest.Create(_address);
             HttpContext.Current = new HttpContext(worker);
             try
             {
